@@ -1,0 +1,60 @@
+using Xunit;
+
+namespace cs37_webio_binary.Tests {
+    public class ConnectionTests : DeviceTest {
+        private void AssertUnconnected() {
+            Assert.True(form.bt_connect.Enabled);
+            Assert.False(form.bt_disconnect.Enabled);
+            Assert.False(form.gb_io.Enabled);
+        }
+
+        [Fact]
+        public void ConnectEnablesTheIoGroup() {
+            Connect();
+            Assert.Equal("connected", form.sb_status.Text);
+            Assert.False(form.bt_connect.Enabled);
+            Assert.True(form.bt_disconnect.Enabled);
+        }
+
+        [Fact]
+        public void ConnectErrorsLeaveTheFormUnconnected() {
+            form.ed_ip.Text = "not an address";
+            form.bt_connect.PerformClick();
+            Assert.Equal("Error while connecting!", form.sb_status.Text);
+            AssertUnconnected();
+
+            KillDevice();
+            form.ed_ip.Text = "127.0.0.1";
+            form.bt_connect.PerformClick();
+            PumpUntil(() => form.sb_status.Text == "Error while connecting!");
+            AssertUnconnected();
+        }
+
+        [Fact]
+        public void DisconnectClosesAndConnectsAgain() {
+            Connect();
+            form.bt_disconnect.PerformClick();
+            WaitForDevice("client gone");
+            PumpUntil(() => form.sb_status.Text == "no connection");
+            AssertUnconnected();
+            Connect();
+            Assert.Equal("connected", form.sb_status.Text);
+        }
+
+        [Fact]
+        public void DeviceClosingDisconnects() {
+            Connect();
+            KillDevice();
+            PumpUntil(() => form.bt_connect.Enabled);
+            Assert.Equal("no connection", form.sb_status.Text);
+            AssertUnconnected();
+        }
+
+        [Fact]
+        public void ClosingTheWindowClosesTheConnection() {
+            Connect();
+            form.Close();
+            WaitForDevice("client gone");
+        }
+    }
+}
