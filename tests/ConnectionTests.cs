@@ -18,14 +18,12 @@ namespace cs37_webio_binary.Tests {
 
         [Fact]
         public void ConnectErrorsLeaveTheFormUnconnected() {
-            form.ed_ip.Text = "not an address";
-            form.bt_connect.PerformClick();
+            PressConnect("not an address");
             Assert.Equal("Error while connecting!", form.sb_status.Text);
             AssertUnconnected();
 
             KillDevice();
-            form.ed_ip.Text = "127.0.0.1";
-            form.bt_connect.PerformClick();
+            PressConnect("127.0.0.1");
             PumpUntil(() => form.sb_status.Text == "Error while connecting!");
             AssertUnconnected();
         }

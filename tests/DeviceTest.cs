@@ -41,16 +41,22 @@ namespace cs37_webio_binary.Tests {
             }
         }
 
-        protected void Connect() {
-            form.ed_ip.Text = "127.0.0.1";
+        // Presses Connect with the stand-in's port and the given IP.
+        protected void PressConnect(string ip) {
+            form.ed_ip.Text = ip;
             form.ed_Port.Text = port.ToString();
             form.bt_connect.PerformClick();
+        }
+
+        protected void Connect() {
+            PressConnect("127.0.0.1");
             WaitForDevice("client connected");
             PumpUntil(() => form.gb_io.Enabled);
         }
 
         protected void KillDevice() {
             device.Kill();
+            device.WaitForExit();
         }
 
         protected void SetInputs(int bits) {
@@ -58,12 +64,12 @@ namespace cs37_webio_binary.Tests {
             WaitForDevice("inputs");
         }
 
-        // Counts pulses on the inputs until counter i holds counts[i].
-        protected void CountPulses(int[] counts) {
-            for(int round = 1; round <= 16; round++) {
+        // Counts i + 2 pulses on input i, so that no count matches its index or another count.
+        protected void CountPulses() {
+            for(int round = 1; round <= 13; round++) {
                 int bits = 0;
                 for(int i = 0; i < 12; i++) {
-                    if(counts[i] >= round) {
+                    if(i + 2 >= round) {
                         bits |= 1 << i;
                     }
                 }
