@@ -79,11 +79,14 @@ namespace cs37_webio_binary {
                         bytesread = TCP_Client.EndReceive(ar);
                         // The reply is copied before receiveBuffer is cleared and re-armed. Invoke
                         // blocks until evaluateResponse has read lastReceive on the UI thread, and
-                        // only then does the next BeginReceive start refilling receiveBuffer.
+                        // only then does the next BeginReceive start refilling receiveBuffer,
+                        // unless the peer closed the stream.
                         System.Array.Copy(receiveBuffer, lastReceive, 511);
                         System.Array.Clear(receiveBuffer, 0, 512);
                         this.Invoke(new DelegateSub(evaluateResponse));
-                        TCP_Client.BeginReceive(receiveBuffer, 0, 512, SocketFlags.None, new AsyncCallback(callback_receive), TCP_Client);
+                        if(bytesread > 0) {
+                            TCP_Client.BeginReceive(receiveBuffer, 0, 512, SocketFlags.None, new AsyncCallback(callback_receive), TCP_Client);
+                        }
                     }
                 }
             } catch(System.Exception) {
