@@ -66,6 +66,9 @@ namespace cs37_webio_binary {
                 TCP_Client.BeginReceive(receiveBuffer, 0, 512, SocketFlags.None, new AsyncCallback(callback_receive), TCP_Client);
             } catch(System.Exception) {
                 closeConnection();
+                // closeConnection leaves a socket that never connected open, so the one this
+                // attempt made is closed here.
+                ((Socket)ar.AsyncState).Close();
                 sb_status.Text = "Error while connecting!";
             }
 
@@ -93,9 +96,11 @@ namespace cs37_webio_binary {
                 sb_status.Text = "Error while receiving!";
             }
             // bytesread stays 0 if the peer closed the stream, if EndReceive threw, or if the
-            // socket was already gone. In each of these cases the connection is torn down.
+            // socket was already gone. In each of these cases the connection is torn down, and
+            // the socket this receive ran on is closed even when it no longer reports Connected.
             if(bytesread == 0) {
                 closeConnection();
+                ((Socket)ar.AsyncState).Close();
             }
 
         }
@@ -225,7 +230,11 @@ namespace cs37_webio_binary {
 
             byte[] data = ByteConvert.ToBytes(send, typeof(setBit));
 
-            TCP_Client.Send(data, data.Length, SocketFlags.None);
+            try {
+                TCP_Client.Send(data, data.Length, SocketFlags.None);
+            } catch(System.Exception) {
+                sb_status.Text = "Error while sending!";
+            }
         }
 
         private void bt_outputs_read_Click(object sender, EventArgs e) {
@@ -237,7 +246,11 @@ namespace cs37_webio_binary {
 
             byte[] data = ByteConvert.ToBytes(send, typeof(RegisterRequest));
 
-            TCP_Client.Send(data, data.Length, SocketFlags.None);
+            try {
+                TCP_Client.Send(data, data.Length, SocketFlags.None);
+            } catch(System.Exception) {
+                sb_status.Text = "Error while sending!";
+            }
         }
 
         private void bt_inputs_read_Click(object sender, EventArgs e) {
@@ -249,7 +262,11 @@ namespace cs37_webio_binary {
 
             byte[] data = ByteConvert.ToBytes(send, typeof(RegisterRequest));
 
-            TCP_Client.Send(data, data.Length, SocketFlags.None);
+            try {
+                TCP_Client.Send(data, data.Length, SocketFlags.None);
+            } catch(System.Exception) {
+                sb_status.Text = "Error while sending!";
+            }
         }
 
         private void bt_counter_readall_Click(object sender, EventArgs e) {
@@ -261,7 +278,11 @@ namespace cs37_webio_binary {
 
             byte[] data = ByteConvert.ToBytes(send, typeof(ReadAllCounter));
 
-            TCP_Client.Send(data, data.Length, SocketFlags.None);
+            try {
+                TCP_Client.Send(data, data.Length, SocketFlags.None);
+            } catch(System.Exception) {
+                sb_status.Text = "Error while sending!";
+            }
         }
 
         private void bt_counter_clearall_Click(object sender, EventArgs e) {
@@ -273,7 +294,11 @@ namespace cs37_webio_binary {
 
             byte[] data = ByteConvert.ToBytes(send, typeof(RegisterRequest));
 
-            TCP_Client.Send(data, data.Length, SocketFlags.None);
+            try {
+                TCP_Client.Send(data, data.Length, SocketFlags.None);
+            } catch(System.Exception) {
+                sb_status.Text = "Error while sending!";
+            }
         }
 
         private void bt_counter_read_Click(object sender, EventArgs e) {
@@ -295,7 +320,11 @@ namespace cs37_webio_binary {
 
             byte[] data = ByteConvert.ToBytes(send, typeof(readCounter));
 
-            TCP_Client.Send(data, data.Length, SocketFlags.None);
+            try {
+                TCP_Client.Send(data, data.Length, SocketFlags.None);
+            } catch(System.Exception) {
+                sb_status.Text = "Error while sending!";
+            }
         }
 
         private void bt_counter_clear_Click(object sender, EventArgs e) {
@@ -316,7 +345,11 @@ namespace cs37_webio_binary {
 
             byte[] data = ByteConvert.ToBytes(send, typeof(readClearCounter));
 
-            TCP_Client.Send(data, data.Length, SocketFlags.None);
+            try {
+                TCP_Client.Send(data, data.Length, SocketFlags.None);
+            } catch(System.Exception) {
+                sb_status.Text = "Error while sending!";
+            }
         }
 
         private void bt_disconnect_Click(object sender, EventArgs e) {

@@ -1,3 +1,4 @@
+using System.Threading;
 using Xunit;
 
 namespace cs37_webio_binary.Tests {
@@ -18,13 +19,13 @@ namespace cs37_webio_binary.Tests {
 
         [Fact]
         public void ConnectErrorsLeaveTheFormUnconnected() {
-            PressConnect("not an address");
-            Assert.Equal("Error while connecting!", form.sb_status.Text);
-            AssertUnconnected();
-
             KillDevice();
             PressConnect("127.0.0.1");
             PumpUntil(() => form.sb_status.Text == "Error while connecting!");
+            AssertUnconnected();
+
+            PressConnect("not an address");
+            Assert.Equal("Error while connecting!", form.sb_status.Text);
             AssertUnconnected();
         }
 
@@ -43,6 +44,11 @@ namespace cs37_webio_binary.Tests {
         public void DeviceClosingDisconnects() {
             Connect();
             KillDevice();
+            // Reads sent before the receive has seen the close: the second meets the reset link.
+            form.bt_outputs_read.PerformClick();
+            Thread.Sleep(200);
+            form.bt_outputs_read.PerformClick();
+            Assert.Equal("Error while sending!", form.sb_status.Text);
             PumpUntil(() => form.bt_connect.Enabled);
             Assert.Equal("no connection", form.sb_status.Text);
             AssertUnconnected();
