@@ -35,7 +35,7 @@ namespace cs37_webio_binary {
         }
 
 
-        private void bt_connect_Click(object As, EventArgs e) {
+        private void bt_connect_Click(object sender, EventArgs e) {
             if(ed_ip.Text != "" && ed_Port.Text != "") {
                 try {
                     IPEndPoint remoteEP = new IPEndPoint(IPAddress.Parse(ed_ip.Text), int.Parse(ed_Port.Text));
