@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Threading;
 using Xunit;
 
@@ -36,6 +37,10 @@ namespace cs37_webio_binary.Tests {
             WaitForDevice("client gone");
             PumpUntil(() => form.sb_status.Text == "no connection");
             AssertUnconnected();
+            // Connects again after a moment, as a user does, so that the closed connection's
+            // receive has ended.
+            Stopwatch pause = Stopwatch.StartNew();
+            PumpUntil(() => pause.ElapsedMilliseconds > 300);
             Connect();
             Assert.Equal("connected", form.sb_status.Text);
         }
